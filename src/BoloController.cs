@@ -3,6 +3,14 @@ using UnityEngine;
 public partial class BoloController : MonoBehaviour {
 
 	/// <summary>
+	/// The panels the scene fills.
+	/// </summary>
+	public GameObject PainelQuadrado;
+	public GameObject PainelQuadrado2;
+	public GameObject PainelRedondo;
+	public GameObject PainelRedondo2;
+
+	/// <summary>
 	/// Hides all four cake panels at startup so no shape panel shows before the user picks one.
 	/// </summary>
 	void Start () {

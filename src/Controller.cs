@@ -3,6 +3,16 @@ using UnityEngine;
 public partial class Controller : MonoBehaviour {
 
 	/// <summary>
+	/// The panels the scene fills.
+	/// </summary>
+	public GameObject PainelBolo;
+	public GameObject PainelSalgadoGrande;
+	public GameObject PainelSalgadoPequeno;
+	public GameObject PainelCupCake;
+	public GameObject PainelDocinhos;
+	public GameObject PainelKitFesta;
+
+	/// <summary>
 	/// Hides every product panel at startup; the menu starts with none of them open.
 	/// </summary>
 	void Start () {
