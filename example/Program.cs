@@ -4,15 +4,7 @@ using System.Reflection;
 using UnityEngine;
 
 var scripts = new MonoBehaviour[] { new Controller(), new BoloController() };
-var paineis = new List<GameObject>();
-foreach (var script in scripts) {
-	foreach (var campo in script.GetType().GetFields()) {
-		var painel = new GameObject(campo.Name);
-		campo.SetValue(script, painel);
-		paineis.Add(painel);
-	}
-	script.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(script, null);
-}
+var paineis = scripts.SelectMany(Cena.Carrega).ToList();
 
 string linha;
 while (Application.isPlaying && (linha = Console.ReadLine()) != null) {
@@ -25,4 +17,22 @@ while (Application.isPlaying && (linha = Console.ReadLine()) != null) {
 	}
 	botao.Invoke(alvo, null);
 	Console.WriteLine("Visible:" + string.Concat(paineis.Where(painel => painel.activeSelf).Select(painel => " " + painel.name)));
+}
+
+public static class Cena {
+
+	/// <summary>
+	/// Does the scene's part for one script: a new GameObject in each panel field, then Start, called by
+	/// name as the engine does. Returns the panels in the order of the fields.
+	/// </summary>
+	public static GameObject[] Carrega (MonoBehaviour script) {
+		var paineis = script.GetType().GetFields().Select(campo => {
+			var painel = new GameObject(campo.Name);
+			campo.SetValue(script, painel);
+			return painel;
+		}).ToArray();
+		script.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(script, null);
+		return paineis;
+	}
+
 }

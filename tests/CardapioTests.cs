@@ -1,27 +1,13 @@
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
 public class CardapioTests {
 
 	/// <summary>
-	/// Does the scene's part: a fresh GameObject in each panel field, then Start, called by name as the engine does.
-	/// </summary>
-	static GameObject[] Carrega (MonoBehaviour script) {
-		var paineis = script.GetType().GetFields().Select(campo => {
-			var painel = new GameObject(campo.Name);
-			campo.SetValue(script, painel);
-			return painel;
-		}).ToArray();
-		script.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(script, null);
-		return paineis;
-	}
-
-	/// <summary>
 	/// Shows every panel, clicks the button and names the panels left visible.
 	/// </summary>
 	static string[] Clica (MonoBehaviour script, string botao) {
-		var paineis = Carrega(script);
+		var paineis = Cena.Carrega(script);
 		foreach (var painel in paineis) {
 			painel.SetActive(true);
 		}
@@ -33,7 +19,7 @@ public class CardapioTests {
 	[InlineData(typeof(Controller), 6)]
 	[InlineData(typeof(BoloController), 4)]
 	public void StartHidesEveryPanel (Type tipo, int quantos) {
-		var paineis = Carrega((MonoBehaviour) Activator.CreateInstance(tipo));
+		var paineis = Cena.Carrega((MonoBehaviour) Activator.CreateInstance(tipo));
 		Assert.Equal(quantos, paineis.Length);
 		Assert.All(paineis, painel => Assert.False(painel.activeSelf));
 	}
@@ -69,22 +55,30 @@ public class CardapioTests {
 	[InlineData("AbriPaginaMae", "https://www.facebook.com/ExampleBakeryPage")]
 	[InlineData("AbriPaginaBelvotix", "https://www.facebook.com/ExampleStudioPage")]
 	public void PageButtonOpensItsAddress (string botao, string endereco) {
-		var saida = new StringWriter();
-		var antes = Console.Out;
-		Console.SetOut(saida);
-		try {
-			Clica(new Controller(), botao);
-		} finally {
-			Console.SetOut(antes);
-		}
-		Assert.Equal(endereco + Environment.NewLine, saida.ToString());
+		Assert.Equal(endereco + "\n", Saida(() => Clica(new Controller(), botao)));
 	}
 
 	[Fact]
-	public void QuitEndsThePlayer () {
-		Assert.True(Application.isPlaying);
-		new Controller().Quit();
+	public void StartTakesClicksUntilQuit () {
+		Console.SetIn(new StringReader("Controller.Bolos\nBoloController.Quadrado2\nController.Volta\nController.Tortas\nController.Quit\nController.Bolos\n"));
+		var saida = Saida(() => typeof(Cena).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] }));
+		Assert.Equal("Visible: PainelBolo\nVisible: PainelBolo PainelQuadrado2\nVisible: PainelQuadrado2\nNo such button: Controller.Tortas\nVisible: PainelQuadrado2\n", saida);
 		Assert.False(Application.isPlaying);
+	}
+
+	/// <summary>
+	/// Runs the action and returns what it wrote on standard output.
+	/// </summary>
+	static string Saida (Action acao) {
+		var saida = new StringWriter { NewLine = "\n" };
+		var antes = Console.Out;
+		Console.SetOut(saida);
+		try {
+			acao();
+		} finally {
+			Console.SetOut(antes);
+		}
+		return saida.ToString();
 	}
 
 }
